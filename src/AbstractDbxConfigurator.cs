@@ -1,5 +1,6 @@
 using System.Globalization;
 using System.ComponentModel;
+using System.Data.Common;
 
 using Eco.Persistence; //PersistenceStringRes
 using Eco.Persistence.Configuration; //SqlDatabaseConfig, DatabaseEngineInitializer, DataBaseEngine
@@ -36,9 +37,13 @@ namespace Eco.Persistence.Design
                 mapper.Connection.ConnectionString.Length == 0)
             { return true; }
 
-            // This local is always empty, so the check below always returns true and the provider
-            // comparison after it is never reached.
-            string connectionToProvider = string.Empty;
+            // A DBX connection string names its provider in DriverName; where that key is absent
+            // this stays null, so every command is offered.
+            DbConnectionStringBuilder connectionString = new DbConnectionStringBuilder();
+            connectionString.ConnectionString = mapper.Connection.ConnectionString;
+            object driverName;
+            connectionString.TryGetValue("DriverName", out driverName);
+            string connectionToProvider = driverName as string;
 
             if (connectionToProvider == null ||
                     connectionToProvider.Length == 0)

@@ -73,6 +73,16 @@ namespace Tests
 		}
 
 		[Fact]
+		public void OffersTheCommandsOfTheConnectionsDriver()
+		{
+			Assert.Equal(new string[] { "ANSI SQL-92 setup", "Oracle setup" },
+				Captions(Mapper("DriverName=Oracle;Database=orders")));
+			Assert.Equal(new string[] { "ANSI SQL-92 setup", "SQL Server setup", "SQL Server 7 setup" },
+				Captions(Mapper("DriverName=mssql")));
+			Assert.Equal(AllCaptions, Captions(Mapper("Database=orders")));
+		}
+
+		[Fact]
 		public void ValidatorHintsAnEmptyConnectionString()
 		{
 			Verbs(Mapper(null));
