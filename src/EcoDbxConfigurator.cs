@@ -16,11 +16,11 @@ namespace Eco.Persistence.Design
 		/// <summary>
 		/// Summary description for ConfigureBackend.
 		/// </summary>
-		public override void ConfigureBackend(Eco.Persistence.Configuration.SqlDatabaseConfig sqlDatabaseConfig)
+		public override void ConfigureBackend(SqlDatabaseConfig sqlDatabaseConfig)
 		{
 			// Applies the default settings of the engine this subclass names to the given
 			// configuration, so each subclass only has to choose an engine.
-			Eco.Persistence.Configuration.DatabaseEngineInitializer.InitializeDbEngineSettings(this.SupportedDataBaseEngine(), sqlDatabaseConfig);
+			DatabaseEngineInitializer.InitializeDbEngineSettings(this.SupportedDataBaseEngine(), sqlDatabaseConfig);
 		}
 	}
 }

@@ -13,15 +13,15 @@ namespace Eco.Persistence.Design
 		/// <summary>
 		/// Summary description for Caption.
 		/// </summary>
-		public override System.String Caption()
+		public override string Caption()
 		{
-			return Eco.Persistence.PersistenceStringRes.sSqlServerSetup;
+			return PersistenceStringRes.sSqlServerSetup;
 		}
 
-		protected override System.String FilterData()
+		protected override string FilterData()
 		{
 			// Same filter as the SQL Server 7 configurator; only the engine defaults differ.
-			return Eco.Persistence.Design.DbxProvider.SqlServer;
+			return DbxProvider.SqlServer;
 		}
 
 		/// <summary>
